@@ -1,0 +1,16 @@
+namespace IntegrityApi {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public enum CustomizationSysprepRebootOption {
+        
+        reboot,
+        
+        noreboot,
+        
+        shutdown,
+    }
+}

@@ -1,0 +1,661 @@
+using System;
+using System.ComponentModel;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+
+namespace IntegrityApi {
+    using System.Xml.Serialization;
+
+    public partial class IntegrityService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        /// <summary>
+        /// Every operation here sends the same SOAPAction "urn:integrity/1.0". The server tells
+        /// calls apart by the wrapper element named after the method, so the method name is part of
+        /// the wire contract.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UpdateSet CheckForUpdates([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] string version) {
+            // The string passed to Invoke must equal this method's own name.
+            // SoapHttpClientProtocol finds the SOAP attributes and parameter layout by that name,
+            // so renaming the method alone breaks the call.
+            object[] results = this.Invoke("CheckForUpdates", new object[] {
+                        _this,
+                        version});
+            // Invoke returns the out values in declaration order with the return value first, so
+            // index 0 is the UpdateSet.
+            return ((UpdateSet)(results[0]));
+        }
+        
+        /// <summary>
+        /// The Begin/End pair reuses the blocking method's metadata through the name
+        /// "CheckForUpdates". That name must stay in step with the method above.
+        /// </summary>
+        public System.IAsyncResult BeginCheckForUpdates(ManagedObjectReference _this, string version, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CheckForUpdates", new object[] {
+                        _this,
+                        version}, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// asyncResult must come from BeginCheckForUpdates on this same instance. EndInvoke
+        /// rethrows any fault or transport error from the call here, not in Begin.
+        /// </summary>
+        public UpdateSet EndCheckForUpdates(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((UpdateSet)(results[0]));
+        }
+        
+        /// <summary>
+        /// Passes a null userState. Callers that run several calls at once should use the overload
+        /// below and give each call its own state object to tell the completions apart.
+        /// </summary>
+        public void CheckForUpdatesAsync(ManagedObjectReference _this, string version) {
+            this.CheckForUpdatesAsync(_this, version, null);
+        }
+        
+        /// <summary>
+        /// The callback delegate is created on first use and then kept, so later calls reuse the
+        /// same SendOrPostCallback.
+        /// </summary>
+        public void CheckForUpdatesAsync(ManagedObjectReference _this, string version, object userState) {
+            if ((this.CheckForUpdatesOperationCompleted == null)) {
+                this.CheckForUpdatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckForUpdatesOperationCompleted);
+            }
+            // InvokeAsync returns at once. Completion is posted through the synchronization
+            // context that was current when this call was made, so a UI caller gets the result
+            // back on its own thread.
+            this.InvokeAsync("CheckForUpdates", new object[] {
+                        _this,
+                        version}, this.CheckForUpdatesOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// This runs on the context that was captured when InvokeAsync started. Nothing is raised
+        /// when d is null, so a completion with no handler, including one that failed, is dropped
+        /// without notice.
+        /// </summary>
+        private void OnCheckForUpdatesOperationCompleted(object arg) {
+            if ((this.d != null)) {
+                // arg is always the InvokeCompletedEventArgs built by the protocol for this
+                // operation, so the cast matches what InvokeAsync posts.
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.d(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// This uses the same wire layout as CheckForUpdates and differs only in the operation
+        /// name. Keep both in step when the contract changes.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UpdateSet WaitForUpdates([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] string version) {
+            // A call to WaitForUpdates can block until the server has something to report. A
+            // blocking caller holds its thread for that whole time, and the client Timeout still
+            // applies to the request.
+            object[] results = this.Invoke("WaitForUpdates", new object[] {
+                        _this,
+                        version});
+            return ((UpdateSet)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginWaitForUpdates(ManagedObjectReference _this, string version, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("WaitForUpdates", new object[] {
+                        _this,
+                        version}, callback, asyncState);
+        }
+        
+        public UpdateSet EndWaitForUpdates(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((UpdateSet)(results[0]));
+        }
+        
+        public void WaitForUpdatesAsync(ManagedObjectReference _this, string version) {
+            this.WaitForUpdatesAsync(_this, version, null);
+        }
+        
+        /// <summary>
+        /// The callback delegate is created on first use and then reused for every later
+        /// WaitForUpdatesAsync call.
+        /// </summary>
+        public void WaitForUpdatesAsync(ManagedObjectReference _this, string version, object userState) {
+            if ((this.WaitForUpdatesOperationCompleted == null)) {
+                this.WaitForUpdatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWaitForUpdatesOperationCompleted);
+            }
+            this.InvokeAsync("WaitForUpdates", new object[] {
+                        _this,
+                        version}, this.WaitForUpdatesOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when f is null, so the result or error of a finished wait is dropped.
+        /// </summary>
+        private void OnWaitForUpdatesOperationCompleted(object arg) {
+            if ((this.f != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.f(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// This operation returns nothing, so no returnval mapping is declared and the Invoke
+        /// result is ignored.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CancelWaitForUpdates([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this) {
+            // CancelWaitForUpdates is a separate request on the same _this. It does not touch any
+            // local pending Begin or Async wait, which still finishes through its own End or
+            // completion path.
+            this.Invoke("CancelWaitForUpdates", new object[] {
+                        _this});
+        }
+        
+        public System.IAsyncResult BeginCancelWaitForUpdates(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CancelWaitForUpdates", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// EndInvoke is still needed for a void operation, so that server faults are rethrown and
+        /// the call is finished.
+        /// </summary>
+        public void EndCancelWaitForUpdates(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void CancelWaitForUpdatesAsync(ManagedObjectReference _this) {
+            this.CancelWaitForUpdatesAsync(_this, null);
+        }
+        
+        public void CancelWaitForUpdatesAsync(ManagedObjectReference _this, object userState) {
+            if ((this.CancelWaitForUpdatesOperationCompleted == null)) {
+                this.CancelWaitForUpdatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCancelWaitForUpdatesOperationCompleted);
+            }
+            this.InvokeAsync("CancelWaitForUpdates", new object[] {
+                        _this}, this.CancelWaitForUpdatesOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Only an AsyncCompletedEventArgs is passed, because there is no result to carry. Callers
+        /// must check Error and Cancelled themselves.
+        /// </summary>
+        private void OnCancelWaitForUpdatesOperationCompleted(object arg) {
+            if ((this.g != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.g(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// options is a third argument next to version. It is sent in the urn:vim25 namespace like
+        /// the other arguments, not in the request namespace.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UpdateSet WaitForUpdatesEx([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] string version, [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] WaitOptions options) {
+            // The array order (_this, version, options) must match the signature, or values go out
+            // under the wrong element names.
+            object[] results = this.Invoke("WaitForUpdatesEx", new object[] {
+                        _this,
+                        version,
+                        options});
+            return ((UpdateSet)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginWaitForUpdatesEx(ManagedObjectReference _this, string version, WaitOptions options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("WaitForUpdatesEx", new object[] {
+                        _this,
+                        version,
+                        options}, callback, asyncState);
+        }
+        
+        public UpdateSet EndWaitForUpdatesEx(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((UpdateSet)(results[0]));
+        }
+        
+        public void WaitForUpdatesExAsync(ManagedObjectReference _this, string version, WaitOptions options) {
+            this.WaitForUpdatesExAsync(_this, version, options, null);
+        }
+        
+        public void WaitForUpdatesExAsync(ManagedObjectReference _this, string version, WaitOptions options, object userState) {
+            if ((this.WaitForUpdatesExOperationCompleted == null)) {
+                this.WaitForUpdatesExOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWaitForUpdatesExOperationCompleted);
+            }
+            this.InvokeAsync("WaitForUpdatesEx", new object[] {
+                        _this,
+                        version,
+                        options}, this.WaitForUpdatesExOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when h is null.
+        /// </summary>
+        private void OnWaitForUpdatesExOperationCompleted(object arg) {
+            if ((this.h != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.h(this, new WaitForUpdatesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// The parameter named options goes on the wire as "retrieveOptions". specSet goes out as
+        /// repeated "specSet" elements with no wrapper, one for each array entry.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RetrieveResult RetrievePropertiesEx([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute("specSet", Namespace="urn:vim25")] PropertyFilterSpec[] specSet, [System.Xml.Serialization.XmlElementAttribute(ElementName="retrieveOptions", Namespace="urn:vim25")] RetrieveOptions options) {
+            // An empty specSet array writes no specSet elements at all. The request still goes
+            // out, and the server decides how to treat it.
+            object[] results = this.Invoke("RetrievePropertiesEx", new object[] {
+                        _this,
+                        specSet,
+                        options});
+            // Index 0 is the first page. The token string given to ContinueRetrievePropertiesEx
+            // and CancelRetrievePropertiesEx comes from the server and must be passed back
+            // unchanged.
+            return ((RetrieveResult)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginRetrievePropertiesEx(ManagedObjectReference _this, PropertyFilterSpec[] specSet, RetrieveOptions options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("RetrievePropertiesEx", new object[] {
+                        _this,
+                        specSet,
+                        options}, callback, asyncState);
+        }
+        
+        public RetrieveResult EndRetrievePropertiesEx(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((RetrieveResult)(results[0]));
+        }
+        
+        public void RetrievePropertiesExAsync(ManagedObjectReference _this, PropertyFilterSpec[] specSet, RetrieveOptions options) {
+            this.RetrievePropertiesExAsync(_this, specSet, options, null);
+        }
+        
+        /// <summary>
+        /// The callback delegate is created on first use and then reused.
+        /// </summary>
+        public void RetrievePropertiesExAsync(ManagedObjectReference _this, PropertyFilterSpec[] specSet, RetrieveOptions options, object userState) {
+            if ((this.RetrievePropertiesExOperationCompleted == null)) {
+                this.RetrievePropertiesExOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrievePropertiesExOperationCompleted);
+            }
+            this.InvokeAsync("RetrievePropertiesEx", new object[] {
+                        _this,
+                        specSet,
+                        options}, this.RetrievePropertiesExOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when i is null.
+        /// </summary>
+        private void OnRetrievePropertiesExOperationCompleted(object arg) {
+            if ((this.i != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.i(this, new RetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// The token is sent as a plain string in urn:vim25, exactly as the caller gives it.
+        /// Nothing here checks it or remembers which retrieval it belongs to.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RetrieveResult ContinueRetrievePropertiesEx([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] string token) {
+            // Each call fetches the next page for token. Calls on one token must be made in
+            // sequence, because each page depends on where the server stopped last time.
+            object[] results = this.Invoke("ContinueRetrievePropertiesEx", new object[] {
+                        _this,
+                        token});
+            return ((RetrieveResult)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginContinueRetrievePropertiesEx(ManagedObjectReference _this, string token, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("ContinueRetrievePropertiesEx", new object[] {
+                        _this,
+                        token}, callback, asyncState);
+        }
+        
+        public RetrieveResult EndContinueRetrievePropertiesEx(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((RetrieveResult)(results[0]));
+        }
+        
+        public void ContinueRetrievePropertiesExAsync(ManagedObjectReference _this, string token) {
+            this.ContinueRetrievePropertiesExAsync(_this, token, null);
+        }
+        
+        public void ContinueRetrievePropertiesExAsync(ManagedObjectReference _this, string token, object userState) {
+            if ((this.ContinueRetrievePropertiesExOperationCompleted == null)) {
+                this.ContinueRetrievePropertiesExOperationCompleted = new System.Threading.SendOrPostCallback(this.OnContinueRetrievePropertiesExOperationCompleted);
+            }
+            this.InvokeAsync("ContinueRetrievePropertiesEx", new object[] {
+                        _this,
+                        token}, this.ContinueRetrievePropertiesExOperationCompleted, userState);
+        }
+        
+        private void OnContinueRetrievePropertiesExOperationCompleted(object arg) {
+            if ((this.j != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.j(this, new ContinueRetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// This takes the same token as ContinueRetrievePropertiesEx and returns nothing, so its
+        /// only outcome is success or a thrown fault.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CancelRetrievePropertiesEx([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] string token) {
+            this.Invoke("CancelRetrievePropertiesEx", new object[] {
+                        _this,
+                        token});
+        }
+        
+        public System.IAsyncResult BeginCancelRetrievePropertiesEx(ManagedObjectReference _this, string token, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CancelRetrievePropertiesEx", new object[] {
+                        _this,
+                        token}, callback, asyncState);
+        }
+        
+        public void EndCancelRetrievePropertiesEx(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void CancelRetrievePropertiesExAsync(ManagedObjectReference _this, string token) {
+            this.CancelRetrievePropertiesExAsync(_this, token, null);
+        }
+        
+        public void CancelRetrievePropertiesExAsync(ManagedObjectReference _this, string token, object userState) {
+            if ((this.CancelRetrievePropertiesExOperationCompleted == null)) {
+                this.CancelRetrievePropertiesExOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCancelRetrievePropertiesExOperationCompleted);
+            }
+            this.InvokeAsync("CancelRetrievePropertiesEx", new object[] {
+                        _this,
+                        token}, this.CancelRetrievePropertiesExOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when k is null.
+        /// </summary>
+        private void OnCancelRetrievePropertiesExOperationCompleted(object arg) {
+            if ((this.k != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.k(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// The result is a new server-side object reference. Whoever creates it owns it and should
+        /// release it through DestroyPropertyCollector on that reference.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ManagedObjectReference CreatePropertyCollector([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this) {
+            object[] results = this.Invoke("CreatePropertyCollector", new object[] {
+                        _this});
+            // The reference is returned as the server sent it. No local copy or cache is kept.
+            return ((ManagedObjectReference)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCreatePropertyCollector(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CreatePropertyCollector", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        public ManagedObjectReference EndCreatePropertyCollector(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((ManagedObjectReference)(results[0]));
+        }
+        
+        public void CreatePropertyCollectorAsync(ManagedObjectReference _this) {
+            this.CreatePropertyCollectorAsync(_this, null);
+        }
+        
+        public void CreatePropertyCollectorAsync(ManagedObjectReference _this, object userState) {
+            if ((this.CreatePropertyCollectorOperationCompleted == null)) {
+                this.CreatePropertyCollectorOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreatePropertyCollectorOperationCompleted);
+            }
+            this.InvokeAsync("CreatePropertyCollector", new object[] {
+                        _this}, this.CreatePropertyCollectorOperationCompleted, userState);
+        }
+        
+        private void OnCreatePropertyCollectorOperationCompleted(object arg) {
+            if ((this.l != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.l(this, new CreatePropertyCollectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// Here _this is the collector to destroy, not the one it was created from.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DestroyPropertyCollector([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:vim25")] ManagedObjectReference _this) {
+            this.Invoke("DestroyPropertyCollector", new object[] {
+                        _this});
+        }
+        
+        public System.IAsyncResult BeginDestroyPropertyCollector(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DestroyPropertyCollector", new object[] {
+                        _this}, callback, asyncState);
+        }
+        
+        public void EndDestroyPropertyCollector(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void DestroyPropertyCollectorAsync(ManagedObjectReference _this) {
+            this.DestroyPropertyCollectorAsync(_this, null);
+        }
+        
+        public void DestroyPropertyCollectorAsync(ManagedObjectReference _this, object userState) {
+            if ((this.DestroyPropertyCollectorOperationCompleted == null)) {
+                this.DestroyPropertyCollectorOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDestroyPropertyCollectorOperationCompleted);
+            }
+            this.InvokeAsync("DestroyPropertyCollector", new object[] {
+                        _this}, this.DestroyPropertyCollectorOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when m is null.
+        /// </summary>
+        private void OnDestroyPropertyCollectorOperationCompleted(object arg) {
+            if ((this.m != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// Unlike the methods above, _this and spec have no XmlElement namespace. They are
+        /// serialized in the request namespace urn:integrity, not urn:vim25.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CreateBaselineGroup(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupSpec spec) {
+            object[] results = this.Invoke("CreateBaselineGroup", new object[] {
+                        _this,
+                        spec});
+            // The reply is unboxed straight to int, so the response must contain a returnval value
+            // for this cast to work.
+            return ((int)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCreateBaselineGroup(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupSpec spec, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CreateBaselineGroup", new object[] {
+                        _this,
+                        spec}, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// EndInvoke rethrows server faults, and the int cast happens only after a successful
+        /// reply.
+        /// </summary>
+        public int EndCreateBaselineGroup(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((int)(results[0]));
+        }
+        
+        public void CreateBaselineGroupAsync(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupSpec spec) {
+            this.CreateBaselineGroupAsync(_this, spec, null);
+        }
+        
+        public void CreateBaselineGroupAsync(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupSpec spec, object userState) {
+            if ((this.CreateBaselineGroupOperationCompleted == null)) {
+                this.CreateBaselineGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateBaselineGroupOperationCompleted);
+            }
+            this.InvokeAsync("CreateBaselineGroup", new object[] {
+                        _this,
+                        spec}, this.CreateBaselineGroupOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when n is null.
+        /// </summary>
+        private void OnCreateBaselineGroupOperationCompleted(object arg) {
+            if ((this.n != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.n(this, new CreateBaselineGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// The id array goes out as repeated "id" elements with no wrapper. For example, {3, 7}
+        /// becomes two id elements, and an empty array sends none.
+        /// </summary>
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BaselineGroupManagerBaselineGroupInfo[] GetBaselineGroupInfo(ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute("id")] int[] id) {
+            // The arguments are sent in the urn:integrity namespace because no namespace is set on
+            // them.
+            object[] results = this.Invoke("GetBaselineGroupInfo", new object[] {
+                        _this,
+                        id});
+            // The array holds whatever groups the server returned. Its length and order are set by
+            // the reply, not by the id array.
+            return ((BaselineGroupManagerBaselineGroupInfo[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetBaselineGroupInfo(ManagedObjectReference _this, int[] id, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetBaselineGroupInfo", new object[] {
+                        _this,
+                        id}, callback, asyncState);
+        }
+        
+        public BaselineGroupManagerBaselineGroupInfo[] EndGetBaselineGroupInfo(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((BaselineGroupManagerBaselineGroupInfo[])(results[0]));
+        }
+        
+        public void GetBaselineGroupInfoAsync(ManagedObjectReference _this, int[] id) {
+            this.GetBaselineGroupInfoAsync(_this, id, null);
+        }
+        
+        public void GetBaselineGroupInfoAsync(ManagedObjectReference _this, int[] id, object userState) {
+            if ((this.GetBaselineGroupInfoOperationCompleted == null)) {
+                this.GetBaselineGroupInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBaselineGroupInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetBaselineGroupInfo", new object[] {
+                        _this,
+                        id}, this.GetBaselineGroupInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetBaselineGroupInfoOperationCompleted(object arg) {
+            if ((this.o != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.o(this, new GetBaselineGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// info is sent whole in the urn:integrity namespace. Nothing is merged with server state
+        /// on the client side.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void SetBaselineGroupInfo(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupInfo info) {
+            this.Invoke("SetBaselineGroupInfo", new object[] {
+                        _this,
+                        info});
+        }
+        
+        public System.IAsyncResult BeginSetBaselineGroupInfo(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupInfo info, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetBaselineGroupInfo", new object[] {
+                        _this,
+                        info}, callback, asyncState);
+        }
+        
+        public void EndSetBaselineGroupInfo(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void SetBaselineGroupInfoAsync(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupInfo info) {
+            this.SetBaselineGroupInfoAsync(_this, info, null);
+        }
+        
+        public void SetBaselineGroupInfoAsync(ManagedObjectReference _this, BaselineGroupManagerBaselineGroupInfo info, object userState) {
+            if ((this.SetBaselineGroupInfoOperationCompleted == null)) {
+                this.SetBaselineGroupInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetBaselineGroupInfoOperationCompleted);
+            }
+            this.InvokeAsync("SetBaselineGroupInfo", new object[] {
+                        _this,
+                        info}, this.SetBaselineGroupInfoOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when p is null.
+        /// </summary>
+        private void OnSetBaselineGroupInfoOperationCompleted(object arg) {
+            if ((this.p != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.p(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <summary>
+        /// id is sent as a single int in urn:integrity. The result is success or a thrown fault,
+        /// with no return value.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteBaselineGroup(ManagedObjectReference _this, int id) {
+            this.Invoke("DeleteBaselineGroup", new object[] {
+                        _this,
+                        id});
+        }
+        
+        public System.IAsyncResult BeginDeleteBaselineGroup(ManagedObjectReference _this, int id, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteBaselineGroup", new object[] {
+                        _this,
+                        id}, callback, asyncState);
+        }
+        
+        public void EndDeleteBaselineGroup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void DeleteBaselineGroupAsync(ManagedObjectReference _this, int id) {
+            this.DeleteBaselineGroupAsync(_this, id, null);
+        }
+        
+        public void DeleteBaselineGroupAsync(ManagedObjectReference _this, int id, object userState) {
+            if ((this.DeleteBaselineGroupOperationCompleted == null)) {
+                this.DeleteBaselineGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteBaselineGroupOperationCompleted);
+            }
+            this.InvokeAsync("DeleteBaselineGroup", new object[] {
+                        _this,
+                        id}, this.DeleteBaselineGroupOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Nothing is raised when q is null, so a failed delete made through the Async form goes
+        /// unseen unless a handler is attached.
+        /// </summary>
+        private void OnDeleteBaselineGroupOperationCompleted(object arg) {
+            if ((this.q != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.q(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+}

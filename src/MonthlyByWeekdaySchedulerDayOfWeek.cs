@@ -1,0 +1,24 @@
+namespace IntegrityApi {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public enum MonthlyByWeekdaySchedulerDayOfWeek {
+        
+        sunday,
+        
+        monday,
+        
+        tuesday,
+        
+        wednesday,
+        
+        thursday,
+        
+        friday,
+        
+        saturday,
+    }
+}
