@@ -9,11 +9,6 @@ namespace IntegrityApi {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IntegrityBinding", Namespace="urn:integrity")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="IntegritySoapService40.XmlSerializers")]
     public partial class IntegrityService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void SetNewUpdateConfigAsync(ManagedObjectReference _this, NewUpdateConfigSpec config, object userState) {
             if ((this.SetNewUpdateConfigOperationCompleted == null)) {

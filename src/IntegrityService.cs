@@ -7,6 +7,457 @@ namespace IntegrityApi {
     using System.Xml.Serialization;
 
     public partial class IntegrityService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback CheckForUpdatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback WaitForUpdatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelWaitForUpdatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback WaitForUpdatesExOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrievePropertiesExOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ContinueRetrievePropertiesExOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelRetrievePropertiesExOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePropertyCollectorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DestroyPropertyCollectorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateBaselineGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetBaselineGroupInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetBaselineGroupInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteBaselineGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AssignBaselineGroupToEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveBaselineGroupFromEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselineGroupForEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryAssignedEntityForBaselineGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateBaselineOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetBaselineInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetBaselineInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteBaselineOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AssignBaselinesToEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveBaselinesFromEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselinesForEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryAssignedEntityForBaselineOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryMissingPatchInformationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselinesForUpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryUpdatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryVMHWScanResultOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryVMToolsStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselinesForUpgradeReleaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryUpdatesForEntityBaselineOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetComplianceStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUpdateComplianceStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryEntityComplianceStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryUpdateStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselineStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryUpdateStatusForBaselineGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselineComplianceStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryBaselineGroupComplianceStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback IntegrityDisposeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback IntegrityMakeStickyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveEulaDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetEulaStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEulaStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ImportFile_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateScheduledIntegrityTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetScheduledIntegrityTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ReconfigureScheduledIntegrityTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VciLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VciLogoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VciCheckSessionActiveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveStatusCollectorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DownloadUpdateSignatures_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveVAFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckNotifications_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPatchRecallDetailInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AllowLiveVibInstallOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SearchUpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSoftwareUpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteUpdatePackageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Scan_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Stage_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Remediate_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ConfigureToolsUpgrade_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ConfigureToolsUpgradeOption_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemediatePrecheck_TaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryAvailableProductsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteUpgradeProductOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpgradeProductsForReleaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUpgradeReleaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckAndGetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteReleaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getVUMTaskInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetNewUpdateConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetNewNotificationConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveVcIntegrityContentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VcIntegrityCurrentTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveScoreBoardDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestInternetConnectionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveHostIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback QueryIntegrityOptionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateIntegrityOptionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveIntegrityOptionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetUpdateURLsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteUpdateURLsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestUpdateURLOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestUpdateDepotURLOperationCompleted;
+        
+        /// <remarks/>
+        public event CheckForUpdatesCompletedEventHandler d;
+        
+        /// <remarks/>
+        public event WaitForUpdatesCompletedEventHandler f;
+        
+        /// <remarks/>
+        public event CancelWaitForUpdatesCompletedEventHandler g;
+        
+        /// <remarks/>
+        public event WaitForUpdatesExCompletedEventHandler h;
+        
+        /// <remarks/>
+        public event RetrievePropertiesExCompletedEventHandler i;
+        
+        /// <remarks/>
+        public event ContinueRetrievePropertiesExCompletedEventHandler j;
+        
+        /// <remarks/>
+        public event CancelRetrievePropertiesExCompletedEventHandler k;
+        
+        /// <remarks/>
+        public event CreatePropertyCollectorCompletedEventHandler l;
+        
+        /// <remarks/>
+        public event DestroyPropertyCollectorCompletedEventHandler m;
+        
+        /// <remarks/>
+        public event CreateBaselineGroupCompletedEventHandler n;
+        
+        /// <remarks/>
+        public event GetBaselineGroupInfoCompletedEventHandler o;
+        
+        /// <remarks/>
+        public event SetBaselineGroupInfoCompletedEventHandler p;
+        
+        /// <remarks/>
+        public event DeleteBaselineGroupCompletedEventHandler q;
+        
+        /// <remarks/>
+        public event AssignBaselineGroupToEntityCompletedEventHandler AssignBaselineGroupToEntityCompleted;
+        
+        /// <remarks/>
+        public event RemoveBaselineGroupFromEntityCompletedEventHandler RemoveBaselineGroupFromEntityCompleted;
+        
+        /// <remarks/>
+        public event QueryBaselineGroupForEntityCompletedEventHandler QueryBaselineGroupForEntityCompleted;
+        
+        /// <remarks/>
+        public event QueryAssignedEntityForBaselineGroupCompletedEventHandler QueryAssignedEntityForBaselineGroupCompleted;
+        
+        /// <remarks/>
+        public event CreateBaselineCompletedEventHandler CreateBaselineCompleted;
+        
+        /// <remarks/>
+        public event GetBaselineInfoCompletedEventHandler GetBaselineInfoCompleted;
+        
+        /// <remarks/>
+        public event SetBaselineInfoCompletedEventHandler SetBaselineInfoCompleted;
+        
+        /// <remarks/>
+        public event DeleteBaselineCompletedEventHandler DeleteBaselineCompleted;
+        
+        /// <remarks/>
+        public event AssignBaselinesToEntityCompletedEventHandler AssignBaselinesToEntityCompleted;
+        
+        /// <remarks/>
+        public event RemoveBaselinesFromEntityCompletedEventHandler RemoveBaselinesFromEntityCompleted;
+        
+        /// <remarks/>
+        public event QueryBaselinesForEntityCompletedEventHandler QueryBaselinesForEntityCompleted;
+        
+        /// <remarks/>
+        public event QueryAssignedEntityForBaselineCompletedEventHandler QueryAssignedEntityForBaselineCompleted;
+        
+        /// <remarks/>
+        public event QueryMissingPatchInformationCompletedEventHandler af;
+        
+        /// <remarks/>
+        public event QueryBaselinesForUpdateCompletedEventHandler ag;
+        
+        /// <remarks/>
+        public event QueryUpdatesCompletedEventHandler ah;
+        
+        /// <remarks/>
+        public event QueryVMHWScanResultCompletedEventHandler ai;
+        
+        /// <remarks/>
+        public event QueryVMToolsStatusCompletedEventHandler aj;
+        
+        /// <remarks/>
+        public event QueryBaselinesForUpgradeReleaseCompletedEventHandler ak;
+        
+        /// <remarks/>
+        public event QueryUpdatesForEntityBaselineCompletedEventHandler al;
+        
+        /// <remarks/>
+        public event GetComplianceStatusCompletedEventHandler am;
+        
+        /// <remarks/>
+        public event GetUpdateComplianceStatusCompletedEventHandler an;
+        
+        /// <remarks/>
+        public event QueryEntityComplianceStatusCompletedEventHandler ao;
+        
+        /// <remarks/>
+        public event QueryUpdateStatusCompletedEventHandler ap;
+        
+        /// <remarks/>
+        public event QueryBaselineStatusCompletedEventHandler aq;
+        
+        /// <remarks/>
+        public event QueryUpdateStatusForBaselineGroupCompletedEventHandler QueryUpdateStatusForBaselineGroupCompleted;
+        
+        /// <remarks/>
+        public event QueryBaselineComplianceStatusCompletedEventHandler QueryBaselineComplianceStatusCompleted;
+        
+        /// <remarks/>
+        public event QueryBaselineGroupComplianceStatusCompletedEventHandler QueryBaselineGroupComplianceStatusCompleted;
+        
+        /// <remarks/>
+        public event IntegrityDisposeCompletedEventHandler IntegrityDisposeCompleted;
+        
+        /// <remarks/>
+        public event IntegrityMakeStickyCompletedEventHandler IntegrityMakeStickyCompleted;
+        
+        /// <remarks/>
+        public event RetrieveEulaDetailsCompletedEventHandler RetrieveEulaDetailsCompleted;
+        
+        /// <remarks/>
+        public event SetEulaStateCompletedEventHandler SetEulaStateCompleted;
+        
+        /// <remarks/>
+        public event GetEulaStateCompletedEventHandler GetEulaStateCompleted;
+        
+        /// <remarks/>
+        public event ImportFile_TaskCompletedEventHandler ImportFile_TaskCompleted;
+        
+        /// <remarks/>
+        public event CreateScheduledIntegrityTaskCompletedEventHandler CreateScheduledIntegrityTaskCompleted;
+        
+        /// <remarks/>
+        public event GetScheduledIntegrityTaskCompletedEventHandler GetScheduledIntegrityTaskCompleted;
+        
+        /// <remarks/>
+        public event ReconfigureScheduledIntegrityTaskCompletedEventHandler ReconfigureScheduledIntegrityTaskCompleted;
+        
+        /// <remarks/>
+        public event VciLoginCompletedEventHandler be;
+        
+        /// <remarks/>
+        public event VciLogoutCompletedEventHandler bf;
+        
+        /// <remarks/>
+        public event VciCheckSessionActiveCompletedEventHandler bg;
+        
+        /// <remarks/>
+        public event RemoveStatusCollectorCompletedEventHandler bh;
+        
+        /// <remarks/>
+        public event DownloadUpdateSignatures_TaskCompletedEventHandler bi;
+        
+        /// <remarks/>
+        public event RetrieveVAFileCompletedEventHandler bj;
+        
+        /// <remarks/>
+        public event CheckNotifications_TaskCompletedEventHandler bk;
+        
+        /// <remarks/>
+        public event GetPatchRecallDetailInfoCompletedEventHandler bl;
+        
+        /// <remarks/>
+        public event AllowLiveVibInstallCompletedEventHandler bm;
+        
+        /// <remarks/>
+        public event SearchUpdateCompletedEventHandler bn;
+        
+        /// <remarks/>
+        public event GetSoftwareUpdateCompletedEventHandler bo;
+        
+        /// <remarks/>
+        public event DeleteUpdatePackageCompletedEventHandler bp;
+        
+        /// <remarks/>
+        public event Scan_TaskCompletedEventHandler bq;
+        
+        /// <remarks/>
+        public event Stage_TaskCompletedEventHandler br;
+        
+        /// <remarks/>
+        public event Remediate_TaskCompletedEventHandler bs;
+        
+        /// <remarks/>
+        public event ConfigureToolsUpgrade_TaskCompletedEventHandler bt;
+        
+        /// <remarks/>
+        public event ConfigureToolsUpgradeOption_TaskCompletedEventHandler bu;
+        
+        /// <remarks/>
+        public event RemediatePrecheck_TaskCompletedEventHandler bv;
+        
+        /// <remarks/>
+        public event QueryAvailableProductsCompletedEventHandler bw;
+        
+        /// <remarks/>
+        public event DeleteUpgradeProductCompletedEventHandler bx;
+        
+        /// <remarks/>
+        public event UpgradeProductsForReleaseCompletedEventHandler bz;
+        
+        /// <remarks/>
+        public event GetUpgradeReleaseCompletedEventHandler ca;
+        
+        /// <remarks/>
+        public event CheckAndGetCompletedEventHandler cb;
+        
+        /// <remarks/>
+        public event DeleteReleaseCompletedEventHandler cc;
+        
+        /// <remarks/>
+        public event getVUMTaskInfoCompletedEventHandler cd;
+        
+        /// <remarks/>
+        public event SetConfigCompletedEventHandler ce;
+        
+        /// <remarks/>
+        public event SetNewUpdateConfigCompletedEventHandler SetNewUpdateConfigCompleted;
+        
+        /// <remarks/>
+        public event SetNewNotificationConfigCompletedEventHandler SetNewNotificationConfigCompleted;
+        
+        /// <remarks/>
+        public event RetrieveVcIntegrityContentCompletedEventHandler RetrieveVcIntegrityContentCompleted;
+        
+        /// <remarks/>
+        public event VcIntegrityCurrentTimeCompletedEventHandler VcIntegrityCurrentTimeCompleted;
+        
+        /// <remarks/>
+        public event RetrieveScoreBoardDataCompletedEventHandler RetrieveScoreBoardDataCompleted;
+        
+        /// <remarks/>
+        public event TestInternetConnectionCompletedEventHandler TestInternetConnectionCompleted;
+        
+        /// <remarks/>
+        public event RetrieveHostIPAddressesCompletedEventHandler RetrieveHostIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event QueryIntegrityOptionsCompletedEventHandler QueryIntegrityOptionsCompleted;
+        
+        /// <remarks/>
+        public event UpdateIntegrityOptionsCompletedEventHandler UpdateIntegrityOptionsCompleted;
+        
+        /// <remarks/>
+        public event RemoveIntegrityOptionsCompletedEventHandler RemoveIntegrityOptionsCompleted;
+        
+        /// <remarks/>
+        public event SetUpdateURLsCompletedEventHandler SetUpdateURLsCompleted;
+        
+        /// <remarks/>
+        public event DeleteUpdateURLsCompletedEventHandler DeleteUpdateURLsCompleted;
+        
+        /// <remarks/>
+        public event TestUpdateURLCompletedEventHandler TestUpdateURLCompleted;
+        
+        /// <remarks/>
+        public event TestUpdateDepotURLCompletedEventHandler TestUpdateDepotURLCompleted;
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
         /// <summary>
         /// Every operation here sends the same SOAPAction "urn:integrity/1.0". The server tells
         /// calls apart by the wrapper element named after the method, so the method name is part of

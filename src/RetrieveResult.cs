@@ -1,0 +1,15 @@
+using System;
+using System.Web;
+using System.Xml;
+
+namespace IntegrityApi {
+   /// <remarks/>
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+   [System.SerializableAttribute()]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+   public class RetrieveResult : DynamicData {
+   }
+
+}// End of namespace IntegrityApi
