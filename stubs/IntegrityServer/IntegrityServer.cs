@@ -110,6 +110,7 @@ namespace IntegrityStandIn {
                 answer = doc.CreateElement("soap", "Fault", SoapNs);
                 answer.AppendChild(doc.CreateElement("faultcode")).InnerText = "soap:Server";
                 answer.AppendChild(doc.CreateElement("faultstring")).InnerText = e.Message;
+                answer.AppendChild(doc.CreateElement("detail")); // SOAP 1.1: the body, not a header, was refused
             }
             XmlElement envelope = doc.CreateElement("soap", "Envelope", SoapNs);
             doc.AppendChild(envelope).AppendChild(doc.CreateElement("soap", "Body", SoapNs)).AppendChild(answer);
