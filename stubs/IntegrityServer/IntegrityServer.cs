@@ -184,8 +184,7 @@ namespace IntegrityStandIn {
         }
 
         void Assign(Items items, Tuple<string, string> entity, int[] ids, bool assign) {
-            foreach (int id in ids) {
-                List<Tuple<string, string>> entities = Existing(items, id);
+            foreach (List<Tuple<string, string>> entities in ids.Where(id => assign || items.ById.ContainsKey(id)).Select(id => Existing(items, id)).ToList()) {
                 if (assign && !entities.Contains(entity)) entities.Add(entity);
                 if (!assign) entities.Remove(entity);
             }
