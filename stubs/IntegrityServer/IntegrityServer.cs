@@ -9,6 +9,8 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Xml;
+// Baselines and baseline groups by id, each with the entities it is assigned to.
+using Items = System.Collections.Generic.SortedDictionary<int, System.Collections.Generic.List<System.Tuple<string, string>>>;
 
 namespace IntegrityStandIn {
     public class IntegrityServer {
@@ -55,11 +57,6 @@ namespace IntegrityStandIn {
                 RetrieveHostIPAddresses");
         }
 
-        // Baselines and baseline groups by id, each with the entities it is assigned to.
-        class Items {
-            public int Next;
-            public SortedDictionary<int, List<Tuple<string, string>>> ById = new SortedDictionary<int, List<Tuple<string, string>>>();
-        }
 
         readonly HttpListener listener = new HttpListener();
         readonly string prefix, folder;
@@ -173,18 +170,18 @@ namespace IntegrityStandIn {
                 XmlElement entry = Entry(answer);
                 Element(entry, "id", XmlConvert.ToString(id));
                 List<Tuple<string, string>> assigned;
-                if (entities && items.ById.TryGetValue(id, out assigned)) foreach (var e in assigned) Element(entry, "entity", e.Item2).SetAttribute("type", e.Item1);
+                if (entities && items.TryGetValue(id, out assigned)) foreach (var e in assigned) Element(entry, "entity", e.Item2).SetAttribute("type", e.Item1);
             }
         }
 
         List<Tuple<string, string>> Existing(Items items, int id) {
             List<Tuple<string, string>> entities;
-            if (!items.ById.TryGetValue(id, out entities)) throw new Refusal("No object with id " + id + " exists.");
+            if (!items.TryGetValue(id, out entities)) throw new Refusal("No object with id " + id + " exists.");
             return entities;
         }
 
         void Assign(Items items, Tuple<string, string> entity, int[] ids, bool assign) {
-            foreach (List<Tuple<string, string>> entities in ids.Where(id => assign || items.ById.ContainsKey(id)).Select(id => Existing(items, id)).ToList()) {
+            foreach (List<Tuple<string, string>> entities in ids.Where(id => assign || items.ContainsKey(id)).Select(id => Existing(items, id)).ToList()) {
                 if (assign && !entities.Contains(entity)) entities.Add(entity);
                 if (!assign) entities.Remove(entity);
             }
@@ -214,24 +211,25 @@ namespace IntegrityStandIn {
                 case "CreateBaseline":
                 case "CreateBaselineGroup":
                     Items created = op == "CreateBaseline" ? baselines : groups;
-                    created.ById.Add(++created.Next, new List<Tuple<string, string>>());
-                    Return(answer, XmlConvert.ToString(created.Next));
+                    int next = Next(op);
+                    created.Add(next, new List<Tuple<string, string>>());
+                    Return(answer, XmlConvert.ToString(next));
                     break;
-                case "GetBaselineInfo": Entries(answer, Ints(call, "id").Where(baselines.ById.ContainsKey), baselines, false); break;
-                case "GetBaselineGroupInfo": Entries(answer, Ints(call, "id").Where(groups.ById.ContainsKey), groups, false); break;
-                case "DeleteBaseline": Existing(baselines, Int(call, "id")); baselines.ById.Remove(Int(call, "id")); break;
-                case "DeleteBaselineGroup": Existing(groups, Int(call, "id")); groups.ById.Remove(Int(call, "id")); break;
+                case "GetBaselineInfo": Entries(answer, Ints(call, "id").Where(baselines.ContainsKey), baselines, false); break;
+                case "GetBaselineGroupInfo": Entries(answer, Ints(call, "id").Where(groups.ContainsKey), groups, false); break;
+                case "DeleteBaseline": Existing(baselines, Int(call, "id")); baselines.Remove(Int(call, "id")); break;
+                case "DeleteBaselineGroup": Existing(groups, Int(call, "id")); groups.Remove(Int(call, "id")); break;
                 case "AssignBaselinesToEntity": Assign(baselines, entity, Ints(call, "baseline"), true); break;
                 case "RemoveBaselinesFromEntity": Assign(baselines, entity, Ints(call, "baseline"), false); break;
                 case "AssignBaselineGroupToEntity": Assign(groups, entity, Ints(call, "group"), true); break;
                 case "RemoveBaselineGroupFromEntity": Assign(groups, entity, Ints(call, "group"), false); break;
                 case "QueryBaselinesForEntity":
                 case "QueryBaselineComplianceStatus":
-                    Entries(answer, baselines.ById.Where(b => b.Value.Contains(entity)).Select(b => b.Key), baselines, false);
+                    Entries(answer, baselines.Where(b => b.Value.Contains(entity)).Select(b => b.Key), baselines, false);
                     break;
                 case "QueryBaselineGroupForEntity":
                 case "QueryBaselineGroupComplianceStatus":
-                    Entries(answer, groups.ById.Where(g => g.Value.Contains(entity)).Select(g => g.Key), groups, false);
+                    Entries(answer, groups.Where(g => g.Value.Contains(entity)).Select(g => g.Key), groups, false);
                     break;
                 case "QueryAssignedEntityForBaseline": Entries(answer, Ints(call, "baseline"), baselines, true); break;
                 case "QueryAssignedEntityForBaselineGroup": Entries(answer, Ints(call, "group"), groups, true); break;
@@ -269,8 +267,8 @@ namespace IntegrityStandIn {
                     break;
                 case "RetrieveHostIPAddresses": Return(answer, new Uri(prefix).Host); break;
                 case "RetrieveScoreBoardData":
-                    Return(answer, string.Format("baselines: {0}, groups: {1}, tasks: {2}, sessions: {3}", baselines.ById.Count,
-                        groups.ById.Count, made.Keys.Count(r => r.Item1.EndsWith("Task")), sessions.Count));
+                    Return(answer, string.Format("baselines: {0}, groups: {1}, tasks: {2}, sessions: {3}", baselines.Count,
+                        groups.Count, made.Keys.Count(r => r.Item1.EndsWith("Task")), sessions.Count));
                     break;
                 case "AllowLiveVibInstall": Return(answer, XmlConvert.ToString(Ref(call, "hostMoId")?.Item1 == "HostSystem")); break;
             }
