@@ -29,13 +29,13 @@ namespace IntegrityApi {
         /// Runs once per finished call, whether it succeeded, faulted or was cancelled.
         /// </summary>
         private void OnQueryMissingPatchInformationOperationCompleted(object arg) {
-            // When af is null, the outcome is discarded, including any Error, and nothing else
+            // When QueryMissingPatchInformationCompleted is null, the outcome is discarded, including any Error, and nothing else
             // reports it.
-            if ((this.af != null)) {
+            if ((this.QueryMissingPatchInformationCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new QueryMissingPatchInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryMissingPatchInformationCompleted(this, new QueryMissingPatchInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,10 +96,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryBaselinesForUpdateOperationCompleted(object arg) {
-            // When ag is null, the finished call is dropped without notice.
-            if ((this.ag != null)) {
+            // When QueryBaselinesForUpdateCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryBaselinesForUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new QueryBaselinesForUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryBaselinesForUpdateCompleted(this, new QueryBaselinesForUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,10 +145,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryUpdatesOperationCompleted(object arg) {
-            // When ah is null, the result and any error are discarded.
-            if ((this.ah != null)) {
+            // When QueryUpdatesCompleted is null, the result and any error are discarded.
+            if ((this.QueryUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new QueryUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryUpdatesCompleted(this, new QueryUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,10 +200,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryVMHWScanResultOperationCompleted(object arg) {
-            // When ai is null, the finished call is dropped without notice.
-            if ((this.ai != null)) {
+            // When QueryVMHWScanResultCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryVMHWScanResultCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new QueryVMHWScanResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVMHWScanResultCompleted(this, new QueryVMHWScanResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,10 +246,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryVMToolsStatusOperationCompleted(object arg) {
-            // When aj is null, the finished call is dropped without notice.
-            if ((this.aj != null)) {
+            // When QueryVMToolsStatusCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryVMToolsStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new QueryVMToolsStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVMToolsStatusCompleted(this, new QueryVMToolsStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,10 +291,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryBaselinesForUpgradeReleaseOperationCompleted(object arg) {
-            // When ak is null, the finished call is dropped without notice.
-            if ((this.ak != null)) {
+            // When QueryBaselinesForUpgradeReleaseCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryBaselinesForUpgradeReleaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new QueryBaselinesForUpgradeReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryBaselinesForUpgradeReleaseCompleted(this, new QueryBaselinesForUpgradeReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,10 +340,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryUpdatesForEntityBaselineOperationCompleted(object arg) {
-            // When al is null, the finished call is dropped without notice.
-            if ((this.al != null)) {
+            // When QueryUpdatesForEntityBaselineCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryUpdatesForEntityBaselineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new QueryUpdatesForEntityBaselineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryUpdatesForEntityBaselineCompleted(this, new QueryUpdatesForEntityBaselineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,10 +391,10 @@ namespace IntegrityApi {
         }
         
         private void OnGetComplianceStatusOperationCompleted(object arg) {
-            // When am is null, the finished call is dropped without notice.
-            if ((this.am != null)) {
+            // When GetComplianceStatusCompleted is null, the finished call is dropped without notice.
+            if ((this.GetComplianceStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new GetComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetComplianceStatusCompleted(this, new GetComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,10 +441,10 @@ namespace IntegrityApi {
         }
         
         private void OnGetUpdateComplianceStatusOperationCompleted(object arg) {
-            // When an is null, the finished call is dropped without notice.
-            if ((this.an != null)) {
+            // When GetUpdateComplianceStatusCompleted is null, the finished call is dropped without notice.
+            if ((this.GetUpdateComplianceStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new GetUpdateComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUpdateComplianceStatusCompleted(this, new GetUpdateComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,10 +490,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryEntityComplianceStatusOperationCompleted(object arg) {
-            // When ao is null, the finished call is dropped without notice.
-            if ((this.ao != null)) {
+            // When QueryEntityComplianceStatusCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryEntityComplianceStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new QueryEntityComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryEntityComplianceStatusCompleted(this, new QueryEntityComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,10 +538,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryUpdateStatusOperationCompleted(object arg) {
-            // When ap is null, the finished call is dropped without notice.
-            if ((this.ap != null)) {
+            // When QueryUpdateStatusCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryUpdateStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new QueryUpdateStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryUpdateStatusCompleted(this, new QueryUpdateStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,10 +600,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryBaselineStatusOperationCompleted(object arg) {
-            // When aq is null, the finished call is dropped without notice.
-            if ((this.aq != null)) {
+            // When QueryBaselineStatusCompleted is null, the finished call is dropped without notice.
+            if ((this.QueryBaselineStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new QueryBaselineStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryBaselineStatusCompleted(this, new QueryBaselineStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

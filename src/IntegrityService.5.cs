@@ -11,9 +11,9 @@ namespace IntegrityApi {
         /// passed through, and nothing is raised when the checked field is null.
         /// </summary>
         private void OnVciLoginOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.VciLoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new VciLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VciLoginCompleted(this, new VciLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -68,11 +68,11 @@ namespace IntegrityApi {
         private void OnVciLogoutOperationCompleted(object arg) {
             // On the async path a fault arrives only in Error, not as an exception. When the field
             // tested here is null, the outcome is dropped with nothing thrown, error included.
-            if ((this.bf != null)) {
+            if ((this.VciLogoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results, so the plain AsyncCompletedEventArgs carries
                 // only the error, the cancellation flag and the state.
-                this.bf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VciLogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -116,9 +116,9 @@ namespace IntegrityApi {
                         sessionID}, this.VciCheckSessionActiveOperationCompleted, userState);
         }
         private void OnVciCheckSessionActiveOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.VciCheckSessionActiveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new VciCheckSessionActiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VciCheckSessionActiveCompleted(this, new VciCheckSessionActiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -145,9 +145,9 @@ namespace IntegrityApi {
                         _this}, this.RemoveStatusCollectorOperationCompleted, userState);
         }
         private void OnRemoveStatusCollectorOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.RemoveStatusCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveStatusCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>
@@ -190,9 +190,9 @@ namespace IntegrityApi {
                         language}, this.DownloadUpdateSignatures_TaskOperationCompleted, userState);
         }
         private void OnDownloadUpdateSignatures_TaskOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.DownloadUpdateSignatures_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new DownloadUpdateSignatures_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadUpdateSignatures_TaskCompleted(this, new DownloadUpdateSignatures_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -227,9 +227,9 @@ namespace IntegrityApi {
                         relativePath}, this.RetrieveVAFileOperationCompleted, userState);
         }
         private void OnRetrieveVAFileOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.RetrieveVAFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new RetrieveVAFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveVAFileCompleted(this, new RetrieveVAFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -261,9 +261,9 @@ namespace IntegrityApi {
                         language}, this.CheckNotifications_TaskOperationCompleted, userState);
         }
         private void OnCheckNotifications_TaskOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.CheckNotifications_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new CheckNotifications_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckNotifications_TaskCompleted(this, new CheckNotifications_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -296,9 +296,9 @@ namespace IntegrityApi {
                         recallID}, this.GetPatchRecallDetailInfoOperationCompleted, userState);
         }
         private void OnGetPatchRecallDetailInfoOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.GetPatchRecallDetailInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetPatchRecallDetailInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPatchRecallDetailInfoCompleted(this, new GetPatchRecallDetailInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -331,9 +331,9 @@ namespace IntegrityApi {
                         hostMoId}, this.AllowLiveVibInstallOperationCompleted, userState);
         }
         private void OnAllowLiveVibInstallOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.AllowLiveVibInstallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new AllowLiveVibInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AllowLiveVibInstallCompleted(this, new AllowLiveVibInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -366,9 +366,9 @@ namespace IntegrityApi {
                         spec}, this.SearchUpdateOperationCompleted, userState);
         }
         private void OnSearchUpdateOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.SearchUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new SearchUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchUpdateCompleted(this, new SearchUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -402,9 +402,9 @@ namespace IntegrityApi {
                         updateId}, this.GetSoftwareUpdateOperationCompleted, userState);
         }
         private void OnGetSoftwareUpdateOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.GetSoftwareUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new GetSoftwareUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSoftwareUpdateCompleted(this, new GetSoftwareUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -434,9 +434,9 @@ namespace IntegrityApi {
                         updateId}, this.DeleteUpdatePackageOperationCompleted, userState);
         }
         private void OnDeleteUpdatePackageOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.DeleteUpdatePackageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUpdatePackageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -474,9 +474,9 @@ namespace IntegrityApi {
                         spec}, this.Scan_TaskOperationCompleted, userState);
         }
         private void OnScan_TaskOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.Scan_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new Scan_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Scan_TaskCompleted(this, new Scan_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:integrity/1.0", RequestNamespace="urn:integrity", ResponseNamespace="urn:integrity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -518,9 +518,9 @@ namespace IntegrityApi {
                         spec}, this.Stage_TaskOperationCompleted, userState);
         }
         private void OnStage_TaskOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.Stage_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new Stage_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Stage_TaskCompleted(this, new Stage_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -63,13 +63,13 @@ namespace IntegrityApi {
         }
         
         private void OnRemediate_TaskOperationCompleted(object arg) {
-            // When bs is null, the completion is dropped, including any error, and nothing is
+            // When Remediate_TaskCompleted is null, the completion is dropped, including any error, and nothing is
             // thrown.
-            if ((this.bs != null)) {
+            if ((this.Remediate_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failure arrives in Error instead of being thrown. Results, Cancelled and
                 // UserState are passed on unchanged.
-                this.bs(this, new Remediate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Remediate_TaskCompleted(this, new Remediate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace IntegrityApi {
         }
         
         private void OnConfigureToolsUpgrade_TaskOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.ConfigureToolsUpgrade_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new ConfigureToolsUpgrade_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfigureToolsUpgrade_TaskCompleted(this, new ConfigureToolsUpgrade_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace IntegrityApi {
         }
         
         private void OnConfigureToolsUpgradeOption_TaskOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.ConfigureToolsUpgradeOption_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new ConfigureToolsUpgradeOption_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfigureToolsUpgradeOption_TaskCompleted(this, new ConfigureToolsUpgradeOption_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace IntegrityApi {
         }
         
         private void OnRemediatePrecheck_TaskOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.RemediatePrecheck_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new RemediatePrecheck_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemediatePrecheck_TaskCompleted(this, new RemediatePrecheck_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,10 +266,10 @@ namespace IntegrityApi {
         }
         
         private void OnQueryAvailableProductsOperationCompleted(object arg) {
-            // When bw is null, the completion is discarded without notice.
-            if ((this.bw != null)) {
+            // When QueryAvailableProductsCompleted is null, the completion is discarded without notice.
+            if ((this.QueryAvailableProductsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new QueryAvailableProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailableProductsCompleted(this, new QueryAvailableProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,12 +312,12 @@ namespace IntegrityApi {
         }
         
         private void OnDeleteUpgradeProductOperationCompleted(object arg) {
-            // When bx is null, any error from the delete goes unobserved.
-            if ((this.bx != null)) {
+            // When DeleteUpgradeProductCompleted is null, any error from the delete goes unobserved.
+            if ((this.DeleteUpgradeProductCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations complete with plain AsyncCompletedEventArgs, so only Error,
                 // Cancelled and UserState reach the handler.
-                this.bx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUpgradeProductCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,10 +359,10 @@ namespace IntegrityApi {
         }
         
         private void OnUpgradeProductsForReleaseOperationCompleted(object arg) {
-            // When bz is null, the result and any error are discarded.
-            if ((this.bz != null)) {
+            // When UpgradeProductsForReleaseCompleted is null, the result and any error are discarded.
+            if ((this.UpgradeProductsForReleaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new UpgradeProductsForReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeProductsForReleaseCompleted(this, new UpgradeProductsForReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,10 +403,10 @@ namespace IntegrityApi {
         }
         
         private void OnGetUpgradeReleaseOperationCompleted(object arg) {
-            // When ca is null, the result and any error are discarded.
-            if ((this.ca != null)) {
+            // When GetUpgradeReleaseCompleted is null, the result and any error are discarded.
+            if ((this.GetUpgradeReleaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new GetUpgradeReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUpgradeReleaseCompleted(this, new GetUpgradeReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,10 +449,10 @@ namespace IntegrityApi {
         }
         
         private void OnCheckAndGetOperationCompleted(object arg) {
-            // When cb is null, the result and any error are discarded.
-            if ((this.cb != null)) {
+            // When CheckAndGetCompleted is null, the result and any error are discarded.
+            if ((this.CheckAndGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new CheckAndGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckAndGetCompleted(this, new CheckAndGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,10 +491,10 @@ namespace IntegrityApi {
         }
         
         private void OnDeleteReleaseOperationCompleted(object arg) {
-            // When cc is null, a failed delete goes unobserved.
-            if ((this.cc != null)) {
+            // When DeleteReleaseCompleted is null, a failed delete goes unobserved.
+            if ((this.DeleteReleaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteReleaseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,10 +541,10 @@ namespace IntegrityApi {
         }
         
         private void OngetVUMTaskInfoOperationCompleted(object arg) {
-            // When cd is null, the result and any error are discarded.
-            if ((this.cd != null)) {
+            // When getVUMTaskInfoCompleted is null, the result and any error are discarded.
+            if ((this.getVUMTaskInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new getVUMTaskInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVUMTaskInfoCompleted(this, new getVUMTaskInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,10 +587,10 @@ namespace IntegrityApi {
         }
         
         private void OnSetConfigOperationCompleted(object arg) {
-            // When ce is null, a failed SetConfig goes unobserved.
-            if ((this.ce != null)) {
+            // When SetConfigCompleted is null, a failed SetConfig goes unobserved.
+            if ((this.SetConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -187,43 +187,43 @@ namespace IntegrityApi {
         private System.Threading.SendOrPostCallback TestUpdateDepotURLOperationCompleted;
         
         /// <remarks/>
-        public event CheckForUpdatesCompletedEventHandler d;
+        public event CheckForUpdatesCompletedEventHandler CheckForUpdatesCompleted;
         
         /// <remarks/>
-        public event WaitForUpdatesCompletedEventHandler f;
+        public event WaitForUpdatesCompletedEventHandler WaitForUpdatesCompleted;
         
         /// <remarks/>
-        public event CancelWaitForUpdatesCompletedEventHandler g;
+        public event CancelWaitForUpdatesCompletedEventHandler CancelWaitForUpdatesCompleted;
         
         /// <remarks/>
-        public event WaitForUpdatesExCompletedEventHandler h;
+        public event WaitForUpdatesExCompletedEventHandler WaitForUpdatesExCompleted;
         
         /// <remarks/>
-        public event RetrievePropertiesExCompletedEventHandler i;
+        public event RetrievePropertiesExCompletedEventHandler RetrievePropertiesExCompleted;
         
         /// <remarks/>
-        public event ContinueRetrievePropertiesExCompletedEventHandler j;
+        public event ContinueRetrievePropertiesExCompletedEventHandler ContinueRetrievePropertiesExCompleted;
         
         /// <remarks/>
-        public event CancelRetrievePropertiesExCompletedEventHandler k;
+        public event CancelRetrievePropertiesExCompletedEventHandler CancelRetrievePropertiesExCompleted;
         
         /// <remarks/>
-        public event CreatePropertyCollectorCompletedEventHandler l;
+        public event CreatePropertyCollectorCompletedEventHandler CreatePropertyCollectorCompleted;
         
         /// <remarks/>
-        public event DestroyPropertyCollectorCompletedEventHandler m;
+        public event DestroyPropertyCollectorCompletedEventHandler DestroyPropertyCollectorCompleted;
         
         /// <remarks/>
-        public event CreateBaselineGroupCompletedEventHandler n;
+        public event CreateBaselineGroupCompletedEventHandler CreateBaselineGroupCompleted;
         
         /// <remarks/>
-        public event GetBaselineGroupInfoCompletedEventHandler o;
+        public event GetBaselineGroupInfoCompletedEventHandler GetBaselineGroupInfoCompleted;
         
         /// <remarks/>
-        public event SetBaselineGroupInfoCompletedEventHandler p;
+        public event SetBaselineGroupInfoCompletedEventHandler SetBaselineGroupInfoCompleted;
         
         /// <remarks/>
-        public event DeleteBaselineGroupCompletedEventHandler q;
+        public event DeleteBaselineGroupCompletedEventHandler DeleteBaselineGroupCompleted;
         
         /// <remarks/>
         public event AssignBaselineGroupToEntityCompletedEventHandler AssignBaselineGroupToEntityCompleted;
@@ -262,40 +262,40 @@ namespace IntegrityApi {
         public event QueryAssignedEntityForBaselineCompletedEventHandler QueryAssignedEntityForBaselineCompleted;
         
         /// <remarks/>
-        public event QueryMissingPatchInformationCompletedEventHandler af;
+        public event QueryMissingPatchInformationCompletedEventHandler QueryMissingPatchInformationCompleted;
         
         /// <remarks/>
-        public event QueryBaselinesForUpdateCompletedEventHandler ag;
+        public event QueryBaselinesForUpdateCompletedEventHandler QueryBaselinesForUpdateCompleted;
         
         /// <remarks/>
-        public event QueryUpdatesCompletedEventHandler ah;
+        public event QueryUpdatesCompletedEventHandler QueryUpdatesCompleted;
         
         /// <remarks/>
-        public event QueryVMHWScanResultCompletedEventHandler ai;
+        public event QueryVMHWScanResultCompletedEventHandler QueryVMHWScanResultCompleted;
         
         /// <remarks/>
-        public event QueryVMToolsStatusCompletedEventHandler aj;
+        public event QueryVMToolsStatusCompletedEventHandler QueryVMToolsStatusCompleted;
         
         /// <remarks/>
-        public event QueryBaselinesForUpgradeReleaseCompletedEventHandler ak;
+        public event QueryBaselinesForUpgradeReleaseCompletedEventHandler QueryBaselinesForUpgradeReleaseCompleted;
         
         /// <remarks/>
-        public event QueryUpdatesForEntityBaselineCompletedEventHandler al;
+        public event QueryUpdatesForEntityBaselineCompletedEventHandler QueryUpdatesForEntityBaselineCompleted;
         
         /// <remarks/>
-        public event GetComplianceStatusCompletedEventHandler am;
+        public event GetComplianceStatusCompletedEventHandler GetComplianceStatusCompleted;
         
         /// <remarks/>
-        public event GetUpdateComplianceStatusCompletedEventHandler an;
+        public event GetUpdateComplianceStatusCompletedEventHandler GetUpdateComplianceStatusCompleted;
         
         /// <remarks/>
-        public event QueryEntityComplianceStatusCompletedEventHandler ao;
+        public event QueryEntityComplianceStatusCompletedEventHandler QueryEntityComplianceStatusCompleted;
         
         /// <remarks/>
-        public event QueryUpdateStatusCompletedEventHandler ap;
+        public event QueryUpdateStatusCompletedEventHandler QueryUpdateStatusCompleted;
         
         /// <remarks/>
-        public event QueryBaselineStatusCompletedEventHandler aq;
+        public event QueryBaselineStatusCompletedEventHandler QueryBaselineStatusCompleted;
         
         /// <remarks/>
         public event QueryUpdateStatusForBaselineGroupCompletedEventHandler QueryUpdateStatusForBaselineGroupCompleted;
@@ -334,82 +334,82 @@ namespace IntegrityApi {
         public event ReconfigureScheduledIntegrityTaskCompletedEventHandler ReconfigureScheduledIntegrityTaskCompleted;
         
         /// <remarks/>
-        public event VciLoginCompletedEventHandler be;
+        public event VciLoginCompletedEventHandler VciLoginCompleted;
         
         /// <remarks/>
-        public event VciLogoutCompletedEventHandler bf;
+        public event VciLogoutCompletedEventHandler VciLogoutCompleted;
         
         /// <remarks/>
-        public event VciCheckSessionActiveCompletedEventHandler bg;
+        public event VciCheckSessionActiveCompletedEventHandler VciCheckSessionActiveCompleted;
         
         /// <remarks/>
-        public event RemoveStatusCollectorCompletedEventHandler bh;
+        public event RemoveStatusCollectorCompletedEventHandler RemoveStatusCollectorCompleted;
         
         /// <remarks/>
-        public event DownloadUpdateSignatures_TaskCompletedEventHandler bi;
+        public event DownloadUpdateSignatures_TaskCompletedEventHandler DownloadUpdateSignatures_TaskCompleted;
         
         /// <remarks/>
-        public event RetrieveVAFileCompletedEventHandler bj;
+        public event RetrieveVAFileCompletedEventHandler RetrieveVAFileCompleted;
         
         /// <remarks/>
-        public event CheckNotifications_TaskCompletedEventHandler bk;
+        public event CheckNotifications_TaskCompletedEventHandler CheckNotifications_TaskCompleted;
         
         /// <remarks/>
-        public event GetPatchRecallDetailInfoCompletedEventHandler bl;
+        public event GetPatchRecallDetailInfoCompletedEventHandler GetPatchRecallDetailInfoCompleted;
         
         /// <remarks/>
-        public event AllowLiveVibInstallCompletedEventHandler bm;
+        public event AllowLiveVibInstallCompletedEventHandler AllowLiveVibInstallCompleted;
         
         /// <remarks/>
-        public event SearchUpdateCompletedEventHandler bn;
+        public event SearchUpdateCompletedEventHandler SearchUpdateCompleted;
         
         /// <remarks/>
-        public event GetSoftwareUpdateCompletedEventHandler bo;
+        public event GetSoftwareUpdateCompletedEventHandler GetSoftwareUpdateCompleted;
         
         /// <remarks/>
-        public event DeleteUpdatePackageCompletedEventHandler bp;
+        public event DeleteUpdatePackageCompletedEventHandler DeleteUpdatePackageCompleted;
         
         /// <remarks/>
-        public event Scan_TaskCompletedEventHandler bq;
+        public event Scan_TaskCompletedEventHandler Scan_TaskCompleted;
         
         /// <remarks/>
-        public event Stage_TaskCompletedEventHandler br;
+        public event Stage_TaskCompletedEventHandler Stage_TaskCompleted;
         
         /// <remarks/>
-        public event Remediate_TaskCompletedEventHandler bs;
+        public event Remediate_TaskCompletedEventHandler Remediate_TaskCompleted;
         
         /// <remarks/>
-        public event ConfigureToolsUpgrade_TaskCompletedEventHandler bt;
+        public event ConfigureToolsUpgrade_TaskCompletedEventHandler ConfigureToolsUpgrade_TaskCompleted;
         
         /// <remarks/>
-        public event ConfigureToolsUpgradeOption_TaskCompletedEventHandler bu;
+        public event ConfigureToolsUpgradeOption_TaskCompletedEventHandler ConfigureToolsUpgradeOption_TaskCompleted;
         
         /// <remarks/>
-        public event RemediatePrecheck_TaskCompletedEventHandler bv;
+        public event RemediatePrecheck_TaskCompletedEventHandler RemediatePrecheck_TaskCompleted;
         
         /// <remarks/>
-        public event QueryAvailableProductsCompletedEventHandler bw;
+        public event QueryAvailableProductsCompletedEventHandler QueryAvailableProductsCompleted;
         
         /// <remarks/>
-        public event DeleteUpgradeProductCompletedEventHandler bx;
+        public event DeleteUpgradeProductCompletedEventHandler DeleteUpgradeProductCompleted;
         
         /// <remarks/>
-        public event UpgradeProductsForReleaseCompletedEventHandler bz;
+        public event UpgradeProductsForReleaseCompletedEventHandler UpgradeProductsForReleaseCompleted;
         
         /// <remarks/>
-        public event GetUpgradeReleaseCompletedEventHandler ca;
+        public event GetUpgradeReleaseCompletedEventHandler GetUpgradeReleaseCompleted;
         
         /// <remarks/>
-        public event CheckAndGetCompletedEventHandler cb;
+        public event CheckAndGetCompletedEventHandler CheckAndGetCompleted;
         
         /// <remarks/>
-        public event DeleteReleaseCompletedEventHandler cc;
+        public event DeleteReleaseCompletedEventHandler DeleteReleaseCompleted;
         
         /// <remarks/>
-        public event getVUMTaskInfoCompletedEventHandler cd;
+        public event getVUMTaskInfoCompletedEventHandler getVUMTaskInfoCompleted;
         
         /// <remarks/>
-        public event SetConfigCompletedEventHandler ce;
+        public event SetConfigCompletedEventHandler SetConfigCompleted;
         
         /// <remarks/>
         public event SetNewUpdateConfigCompletedEventHandler SetNewUpdateConfigCompleted;
@@ -522,15 +522,15 @@ namespace IntegrityApi {
         
         /// <summary>
         /// This runs on the context that was captured when InvokeAsync started. Nothing is raised
-        /// when d is null, so a completion with no handler, including one that failed, is dropped
+        /// when CheckForUpdatesCompleted is null, so a completion with no handler, including one that failed, is dropped
         /// without notice.
         /// </summary>
         private void OnCheckForUpdatesOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.CheckForUpdatesCompleted != null)) {
                 // arg is always the InvokeCompletedEventArgs built by the protocol for this
                 // operation, so the cast matches what InvokeAsync posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckForUpdatesCompleted(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -579,12 +579,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when f is null, so the result or error of a finished wait is dropped.
+        /// Nothing is raised when WaitForUpdatesCompleted is null, so the result or error of a finished wait is dropped.
         /// </summary>
         private void OnWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.WaitForUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WaitForUpdatesCompleted(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -631,9 +631,9 @@ namespace IntegrityApi {
         /// must check Error and Cancelled themselves.
         /// </summary>
         private void OnCancelWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.CancelWaitForUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelWaitForUpdatesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -680,12 +680,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when h is null.
+        /// Nothing is raised when WaitForUpdatesExCompleted is null.
         /// </summary>
         private void OnWaitForUpdatesExOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.WaitForUpdatesExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new WaitForUpdatesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WaitForUpdatesExCompleted(this, new WaitForUpdatesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -738,12 +738,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when i is null.
+        /// Nothing is raised when RetrievePropertiesExCompleted is null.
         /// </summary>
         private void OnRetrievePropertiesExOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.RetrievePropertiesExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new RetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrievePropertiesExCompleted(this, new RetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -787,9 +787,9 @@ namespace IntegrityApi {
         }
         
         private void OnContinueRetrievePropertiesExOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.ContinueRetrievePropertiesExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new ContinueRetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ContinueRetrievePropertiesExCompleted(this, new ContinueRetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -828,12 +828,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when k is null.
+        /// Nothing is raised when CancelRetrievePropertiesExCompleted is null.
         /// </summary>
         private void OnCancelRetrievePropertiesExOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.CancelRetrievePropertiesExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelRetrievePropertiesExCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -873,9 +873,9 @@ namespace IntegrityApi {
         }
         
         private void OnCreatePropertyCollectorOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.CreatePropertyCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new CreatePropertyCollectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePropertyCollectorCompleted(this, new CreatePropertyCollectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -910,12 +910,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when m is null.
+        /// Nothing is raised when DestroyPropertyCollectorCompleted is null.
         /// </summary>
         private void OnDestroyPropertyCollectorOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.DestroyPropertyCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPropertyCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -963,12 +963,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when n is null.
+        /// Nothing is raised when CreateBaselineGroupCompleted is null.
         /// </summary>
         private void OnCreateBaselineGroupOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.CreateBaselineGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new CreateBaselineGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateBaselineGroupCompleted(this, new CreateBaselineGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1014,9 +1014,9 @@ namespace IntegrityApi {
         }
         
         private void OnGetBaselineGroupInfoOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.GetBaselineGroupInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new GetBaselineGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBaselineGroupInfoCompleted(this, new GetBaselineGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1055,12 +1055,12 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when p is null.
+        /// Nothing is raised when SetBaselineGroupInfoCompleted is null.
         /// </summary>
         private void OnSetBaselineGroupInfoOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.SetBaselineGroupInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetBaselineGroupInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1099,13 +1099,13 @@ namespace IntegrityApi {
         }
         
         /// <summary>
-        /// Nothing is raised when q is null, so a failed delete made through the Async form goes
+        /// Nothing is raised when DeleteBaselineGroupCompleted is null, so a failed delete made through the Async form goes
         /// unseen unless a handler is attached.
         /// </summary>
         private void OnDeleteBaselineGroupOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.DeleteBaselineGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteBaselineGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -34,7 +34,7 @@ namespace IntegrityApi.Tests {
             try {
                 var service = new IntegrityService { Url = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/sdk" };
                 var completions = new BlockingCollection<WaitForUpdatesCompletedEventArgs>();
-                service.f += (sender, e) => completions.Add(e);
+                service.WaitForUpdatesCompleted += (sender, e) => completions.Add(e);
                 object state = new object();
                 service.WaitForUpdatesAsync(manager, "1", state);
                 service.CancelAsync(state);

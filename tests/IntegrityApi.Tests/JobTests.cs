@@ -193,7 +193,7 @@ namespace IntegrityApi.Tests {
             Assert.Equal("id=" + id, Show(Service.EndGetBaselineInfo(Service.BeginGetBaselineInfo(manager, new[] { id }, null, null))));
 
             var completions = new BlockingCollection<CheckForUpdatesCompletedEventArgs>();
-            Service.d += (sender, e) => completions.Add(e);
+            Service.CheckForUpdatesCompleted += (sender, e) => completions.Add(e);
             object state = new object();
             Service.CheckForUpdatesAsync(manager, "41", state);
             CheckForUpdatesCompletedEventArgs args = Next(completions);
