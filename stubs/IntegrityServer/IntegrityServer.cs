@@ -1,6 +1,6 @@
 // A stand-in for the SOAP server that IntegrityApi.IntegrityService is a client of (a server that manages and
 // patches other machines), which can't be had here. It keeps its state in memory while it runs and computes every
-// answer from the requests; what it does is described in STANDIN.md of the project's shared notes.
+// answer from the requests; the README says what it does.
 using System;
 using System.Collections.Generic;
 using System.IO;
